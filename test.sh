@@ -17,7 +17,7 @@ check "anonymous visitor is sent to sign in" '[[ $to == "302 $U/Login.aspx?Retur
 
 curl -s -L -c $t/jar -b $t/jar -d user=admin -d password=admin "${to#302 }" > $t/page
 q='&quot;'
-check "signed in, the viewer gets the configuration and the values" 'has $t/page "${q}RelCCLancamento.trdx$q" "$q~/Finaneiro/CentroCusto/Pasta/$q" \
+check "signed in, the viewer gets the configuration and the values" 'has $t/page ":${q}RelCCLancamento.trdx$q" "$q~/Finaneiro/CentroCusto/Pasta/$q" \
     "${q}RelCCLancamento.trdx$q:{${q}GV_DS_RelLancamentos$q:${q}idvaltalor$q,${q}GV_DS_DadosCentroCusto$q:${q}idvaltalor$q,${q}GV_DS_DadosIgreja$q:${q}idvaltalor$q,${q}GV_DS_$q:${q}idvaltalor$q}" \
     "${q}GV_PARAM_ParamAno$q:2026," "${q}GV_PARAM_ParamMes$q:3," "${q}GV_PARAM_ParamCC$q:7}"'
 
