@@ -14,12 +14,12 @@ namespace PROJETO.Reports
         /// <summary>
         /// Gives Context.Profile as the typed DefaultProfile.
         /// </summary>
-        protected new DefaultProfile Profile
+        protected DefaultProfile Profile
         {
             get { return (DefaultProfile)Context.Profile; }
         }
 
-        protected new ASP.global_asax ApplicationInstance
+        protected ASP.global_asax ApplicationInstance
         {
             get
             {
